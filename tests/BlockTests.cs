@@ -16,15 +16,20 @@ public class BlockTests
         Assert.Equal(FieldType.Constant, Role("__CONST_SAFEINT_0"));
     }
 
+    static void SetConstants(bool boolean, int dint, byte safeByte, int safeDint, short safeInt, ushort word)
+    {
+        SF_oS_PROFILE_IN_4Byte.__CONST_BOOL_0 = boolean;
+        SF_oS_PROFILE_IN_4Byte.__CONST_DINT_0 = dint;
+        SF_oS_PROFILE_IN_4Byte.__CONST_SAFEBYTE_0 = safeByte;
+        SF_oS_PROFILE_IN_4Byte.__CONST_SAFEDINT_0 = safeDint;
+        SF_oS_PROFILE_IN_4Byte.__CONST_SAFEINT_0 = safeInt;
+        SF_oS_PROFILE_IN_4Byte.__CONST_WORD_0 = word;
+    }
+
     [Fact]
     public void ColdstartSetsEachFieldToTheConstantOfItsType()
     {
-        SF_oS_PROFILE_IN_4Byte.__CONST_BOOL_0 = true;
-        SF_oS_PROFILE_IN_4Byte.__CONST_DINT_0 = 7;
-        SF_oS_PROFILE_IN_4Byte.__CONST_SAFEBYTE_0 = 3;
-        SF_oS_PROFILE_IN_4Byte.__CONST_SAFEDINT_0 = 11;
-        SF_oS_PROFILE_IN_4Byte.__CONST_SAFEINT_0 = 5;
-        SF_oS_PROFILE_IN_4Byte.__CONST_WORD_0 = 9;
+        SetConstants(true, 7, 3, 11, 5, 9);
         try
         {
             var block = new SF_oS_PROFILE_IN_4Byte();
@@ -35,12 +40,7 @@ public class BlockTests
         }
         finally
         {
-            SF_oS_PROFILE_IN_4Byte.__CONST_BOOL_0 = false;
-            SF_oS_PROFILE_IN_4Byte.__CONST_DINT_0 = 0;
-            SF_oS_PROFILE_IN_4Byte.__CONST_SAFEBYTE_0 = 0;
-            SF_oS_PROFILE_IN_4Byte.__CONST_SAFEDINT_0 = 0;
-            SF_oS_PROFILE_IN_4Byte.__CONST_SAFEINT_0 = 0;
-            SF_oS_PROFILE_IN_4Byte.__CONST_WORD_0 = 0;
+            SetConstants(false, 0, 0, 0, 0, 0);
         }
     }
 
